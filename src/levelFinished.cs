@@ -781,7 +781,6 @@ public class levelFinished : MonoBehaviour
                                 PlayerPrefs.SetInt("levelStar_8", 2);  
                                 GUI.Button(new Rect(Screen.width - (Screen.width / 2 + Screen.width / 8), Screen.height - (Screen.height-Screen.width/8-Screen.width/32), Screen.width/4, Screen.width/12.8f), "",yildiz2);
                             }else{
-                                PlayerPrefs.SetInt("levelStar_8", 1);  
                                 GUI.Button(new Rect(Screen.width - (Screen.width / 2 + Screen.width / 8), Screen.height - (Screen.height-Screen.width/8-Screen.width/32), Screen.width/4, Screen.width/12.8f), "",yildiz1);
                                 }
                             }else{
