@@ -380,11 +380,9 @@ public class multiTouch : MonoBehaviour {
 				// swing back and forth around centre.
 				if(Mathf.Abs(angleDelta) > Mathf.Abs(wheelAngle)) { // if wheel should already stop animating
 					wheelAngle = 0; // set wheel's angle to zero
-					// Returning here skips the pedal, gear and camera handling for this frame.
-					return;
 				}
 				
-				if(wheelAngle > 0)
+				else if(wheelAngle > 0)
 					wheelAngle -= angleDelta; // change wheel's angle
 				else
 					wheelAngle += angleDelta; // change wheel's angle
@@ -409,9 +407,7 @@ public class multiTouch : MonoBehaviour {
 			}	
 		
 		
-		// && binds tighter than ||, so Ended releases wherever the finger is, and only Canceled is
-		// also checked against the pedal area.
-		if(touch3.phase == TouchPhase.Ended || touch3.phase == TouchPhase.Canceled && gazPedali.HitTest(touch3.position)){
+		if(touch3.phase == TouchPhase.Ended || touch3.phase == TouchPhase.Canceled){
 		carScript.motorInput = 0;
 		
 		gazDurumu = false;
@@ -443,7 +439,7 @@ public class multiTouch : MonoBehaviour {
 		stopLambasi3.intensity = 8;
 		stopLambasi4.intensity = 8;
 		
-		if(touch4.phase == TouchPhase.Ended || touch4.phase == TouchPhase.Canceled && frenPedali.HitTest(touch4.position)){
+		if(touch4.phase == TouchPhase.Ended || touch4.phase == TouchPhase.Canceled){
 		carScript.fren = 0;
 		
 		stopLambasi.intensity = 0;
