@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -185,10 +184,9 @@ public class level_select : MonoBehaviour
     private int lvl24_star;
 
     /// <summary>
-    /// Font size in pixels, one sixteenth of the screen width, held as a boxed int and unboxed once
-    /// for each style. Example: a width of 1280 gives 80.
+    /// Font size in pixels, one sixteenth of the screen width. Example: a width of 1280 gives 80.
     /// </summary>
-    private object ekranOran;
+    private int ekranOran;
 
     /// <summary>
     /// Assigned nowhere in this class.
@@ -243,10 +241,10 @@ public class level_select : MonoBehaviour
         ekranOran = Screen.width / 16;
         // Only the number styles are resized. kilitli draws no text, so it keeps the size set in
         // the inspector.
-        bos.fontSize = RuntimeServices.UnboxInt32(ekranOran);
-        oneStar.fontSize = RuntimeServices.UnboxInt32(ekranOran);
-        twoStar.fontSize = RuntimeServices.UnboxInt32(ekranOran);
-        threeStar.fontSize = RuntimeServices.UnboxInt32(ekranOran);
+        bos.fontSize = ekranOran;
+        oneStar.fontSize = ekranOran;
+        twoStar.fontSize = ekranOran;
+        threeStar.fontSize = ekranOran;
         // Progress is read from PlayerPrefs on every OnGUI call, which may run several times a
         // frame, so values saved elsewhere show up at once. GetInt returns 0 for a missing key, so
         // a fresh install reads as no progress and no stars for every level.
