@@ -18,41 +18,39 @@ private collision_detect col_det;
 		// Use this for initialization
 		void Start () {
 		
-// If no level flag is set, g stays at its Inspector value. If several are set, the last one
-// checked wins.
-bool h = true;
-
 oran=Screen.width/27;
 guiText.fontSize=(int)(oran*1.5f);
 	
 zamanDevam = true;
 
-if(level_select.level1 == h){g = 30;}
-if(level_select.level2 == h){g = 30;}
-if(level_select.level3 == h){g = 30;}
-if(level_select.level4 == h){g = 30;}
-if(level_select.level5 == h){g = 40;}
-if(level_select.level6 == h){g = 40;}
-if(level_select.level7 == h){g = 40;}
-if(level_select.level8 == h){g = 50;}
-if(level_select.level9 == h){g = 60;}
-if(level_select.level10 == h){g = 70;}
+// If no level flag is set, g stays at its Inspector value. If several are set, the last one
+// checked wins.
+if(level_select.level1 == true){g = 30;}
+if(level_select.level2 == true){g = 30;}
+if(level_select.level3 == true){g = 30;}
+if(level_select.level4 == true){g = 30;}
+if(level_select.level5 == true){g = 40;}
+if(level_select.level6 == true){g = 40;}
+if(level_select.level7 == true){g = 40;}
+if(level_select.level8 == true){g = 50;}
+if(level_select.level9 == true){g = 60;}
+if(level_select.level10 == true){g = 70;}
 
-if(level_select.level11 == h){g = 50;}
-if(level_select.level12 == h){g = 50;}
-if(level_select.level13 == h){g = 50;}
-if(level_select.level14 == h){g = 70;}
-if(level_select.level15 == h){g = 60;}
-if(level_select.level16 == h){g = 70;}
-if(level_select.level17 == h){g = 60;}
-if(level_select.level18 == h){g = 90;}
-if(level_select.level19 == h){g = 90;}
-if(level_select.level20 == h){g = 80;}
+if(level_select.level11 == true){g = 50;}
+if(level_select.level12 == true){g = 50;}
+if(level_select.level13 == true){g = 50;}
+if(level_select.level14 == true){g = 70;}
+if(level_select.level15 == true){g = 60;}
+if(level_select.level16 == true){g = 70;}
+if(level_select.level17 == true){g = 60;}
+if(level_select.level18 == true){g = 90;}
+if(level_select.level19 == true){g = 90;}
+if(level_select.level20 == true){g = 80;}
 
-if(level_select.level21 == h){g = 80;}
-if(level_select.level22 == h){g = 80;}
-if(level_select.level23 == h){g = 90;}
-if(level_select.level24 == h){g = 80;}
+if(level_select.level21 == true){g = 80;}
+if(level_select.level22 == true){g = 80;}
+if(level_select.level23 == true){g = 90;}
+if(level_select.level24 == true){g = 80;}
 			
 		}
 		
