@@ -113,7 +113,7 @@ public class multiTouch : MonoBehaviour {
 	bool vitesKontrol;
 	bool vitesKontrol2;
 	bool kameraKontrol;
-	float ASD;
+	float currentAngle;
 	
 	void Update () {
 
@@ -144,91 +144,91 @@ public class multiTouch : MonoBehaviour {
 					// example, 75 degrees passes the 10, 30, 50 and 70 checks and gives -0.25.
 					// Anything from -10 to 10 gives 0, and beyond plus or minus 370 gives plus or
 					// minus 1.
-					ASD = GetAngle();
+					currentAngle = GetAngle();
 							
-							if(ASD == 0)
+							if(currentAngle == 0)
 							{carScript.direksiyon = 0;}
-						     if(ASD > 0)
+						     if(currentAngle > 0)
 						     {carScript.direksiyon = 0;}
-						     if(ASD < 10)
+						     if(currentAngle < 10)
 						     {carScript.direksiyon = 0;}
-						     if(ASD > 10)
+						     if(currentAngle > 10)
 						     {carScript.direksiyon = -0.1f;}
-						     if(ASD > 30)
+						     if(currentAngle > 30)
 						     {carScript.direksiyon = -0.15f;}
-						     if(ASD > 50)
+						     if(currentAngle > 50)
 						     {carScript.direksiyon = -0.2f;}
-						     if(ASD > 70)
+						     if(currentAngle > 70)
 						     {carScript.direksiyon = -0.25f;}
-						     if(ASD > 90)
+						     if(currentAngle > 90)
 						     {carScript.direksiyon = -0.3f;}
-						     if(ASD > 110)
+						     if(currentAngle > 110)
 						     {carScript.direksiyon = -0.35f;}
-						     if(ASD > 130)
+						     if(currentAngle > 130)
 						     {carScript.direksiyon = -0.4f;}
-						     if(ASD > 150)
+						     if(currentAngle > 150)
 						     {carScript.direksiyon = -0.45f;}
-						     if(ASD > 170)
+						     if(currentAngle > 170)
 						     {carScript.direksiyon = -0.5f;}
-						     if(ASD > 190)
+						     if(currentAngle > 190)
 						     {carScript.direksiyon = -0.55f;}
-						     if(ASD > 210)
+						     if(currentAngle > 210)
 						     {carScript.direksiyon = -0.6f;}
-						     if(ASD > 230)
+						     if(currentAngle > 230)
 						     {carScript.direksiyon = -0.65f;}
-						     if(ASD > 250)
+						     if(currentAngle > 250)
 						     {carScript.direksiyon = -0.7f;}
-						     if(ASD > 270)
+						     if(currentAngle > 270)
 						     {carScript.direksiyon = -0.75f;}
-						     if(ASD > 290)
+						     if(currentAngle > 290)
 						     {carScript.direksiyon = -0.8f;}
-						     if(ASD > 310)
+						     if(currentAngle > 310)
 						     {carScript.direksiyon = -0.85f;}
-						     if(ASD > 330)
+						     if(currentAngle > 330)
 						     {carScript.direksiyon = -0.9f;}
-						     if(ASD > 350)
+						     if(currentAngle > 350)
 						     {carScript.direksiyon = -0.95f;}
-						     if(ASD > 370)
+						     if(currentAngle > 370)
 						     {carScript.direksiyon = -1;}
 						
 						//pozitif
-						     if(ASD < -10)
+						     if(currentAngle < -10)
 						     {carScript.direksiyon = 0.1f;}
-						     if(ASD < -30)
+						     if(currentAngle < -30)
 						     {carScript.direksiyon =  0.15f;}
-						     if(ASD < -50)
+						     if(currentAngle < -50)
 						     {carScript.direksiyon =  0.2f;}
-						     if(ASD < -70)
+						     if(currentAngle < -70)
 						     {carScript.direksiyon =  0.25f;}
-						     if(ASD < -90)
+						     if(currentAngle < -90)
 						     {carScript.direksiyon =  0.3f;}
-						     if(ASD < -110)
+						     if(currentAngle < -110)
 						     {carScript.direksiyon =  0.35f;}
-						     if(ASD < -130)
+						     if(currentAngle < -130)
 						     {carScript.direksiyon =  0.4f;}
-						     if(ASD < -150)
+						     if(currentAngle < -150)
 						     {carScript.direksiyon =  0.45f;}
-						     if(ASD < -170)
+						     if(currentAngle < -170)
 						     {carScript.direksiyon =  0.5f;}
-						     if(ASD < -190)
+						     if(currentAngle < -190)
 						     {carScript.direksiyon =  0.55f;}
-						     if(ASD < -210)
+						     if(currentAngle < -210)
 						     {carScript.direksiyon =  0.6f;}
-						     if(ASD < -230)
+						     if(currentAngle < -230)
 						     {carScript.direksiyon =  0.65f;}
-						     if(ASD < -250)
+						     if(currentAngle < -250)
 						     {carScript.direksiyon =  0.7f;}
-						     if(ASD < -270)
+						     if(currentAngle < -270)
 						     {carScript.direksiyon =  0.75f;}
-						     if(ASD < -290)
+						     if(currentAngle < -290)
 						     {carScript.direksiyon =  0.8f;}
-						     if(ASD < -310)
+						     if(currentAngle < -310)
 							 {carScript.direksiyon =  0.85f;}
-						     if(ASD < -330)
+						     if(currentAngle < -330)
 						     {carScript.direksiyon =  0.9f;}
-						     if(ASD < -350)
+						     if(currentAngle < -350)
 						     {carScript.direksiyon =  0.95f;}
-						     if(ASD < -370)
+						     if(currentAngle < -370)
 						     {carScript.direksiyon =  1;}
 				
                     
@@ -287,93 +287,93 @@ public class multiTouch : MonoBehaviour {
 
 				// Steering keeps following the wheel while it springs back to centre, on the same
 				// thresholds as when held.
-				ASD = GetAngle();
+				currentAngle = GetAngle();
 				
-                if(ASD == 0)
+                if(currentAngle == 0)
 				    {carScript.direksiyon = 0;}
-				     if(ASD < 10)
+				     if(currentAngle < 10)
 				     {carScript.direksiyon = 0;}
-				     if(ASD > 0)
+				     if(currentAngle > 0)
 				     {carScript.direksiyon = 0;}
-				     if(ASD > -10)
+				     if(currentAngle > -10)
 				     {carScript.direksiyon = 0;}
-				     if(ASD > 10)
+				     if(currentAngle > 10)
 				     {carScript.direksiyon = -0.1f;}
-				     if(ASD > 30)
+				     if(currentAngle > 30)
 				     {carScript.direksiyon = -0.15f;}
-				     if(ASD > 50)
+				     if(currentAngle > 50)
 				     {carScript.direksiyon = -0.2f;}
-				     if(ASD > 70)
+				     if(currentAngle > 70)
 				     {carScript.direksiyon = -0.25f;}
-				     if(ASD > 90)
+				     if(currentAngle > 90)
 				     {carScript.direksiyon = -0.3f;}
-				     if(ASD > 110)
+				     if(currentAngle > 110)
 				     {carScript.direksiyon = -0.35f;}
-				     if(ASD > 130)
+				     if(currentAngle > 130)
 				     {carScript.direksiyon = -0.4f;}
-				     if(ASD > 150)
+				     if(currentAngle > 150)
 				     {carScript.direksiyon = -0.45f;}
-				     if(ASD > 170)
+				     if(currentAngle > 170)
 				     {carScript.direksiyon = -0.5f;}
-				     if(ASD > 190)
+				     if(currentAngle > 190)
 				     {carScript.direksiyon = -0.55f;}
-				     if(ASD > 210)
+				     if(currentAngle > 210)
 				     {carScript.direksiyon = -0.6f;}
-				     if(ASD > 230)
+				     if(currentAngle > 230)
 				     {carScript.direksiyon = -0.65f;}
-				     if(ASD > 250)
+				     if(currentAngle > 250)
 				     {carScript.direksiyon = -0.7f;}
-				     if(ASD > 270)
+				     if(currentAngle > 270)
 				     {carScript.direksiyon = -0.75f;}
-				     if(ASD > 290)
+				     if(currentAngle > 290)
 				     {carScript.direksiyon = -0.8f;}
-				     if(ASD > 310)
+				     if(currentAngle > 310)
 				     {carScript.direksiyon = -0.85f;}
-				     if(ASD > 330)
+				     if(currentAngle > 330)
 				     {carScript.direksiyon = -0.9f;}
-				     if(ASD > 350)
+				     if(currentAngle > 350)
 				     {carScript.direksiyon = -0.95f;}
-				     if(ASD > 370)
+				     if(currentAngle > 370)
 				     {carScript.direksiyon = -1;}
 				
 				//pozitif
-				     if(ASD < -10)
+				     if(currentAngle < -10)
 				     {carScript.direksiyon = 0.1f;}
-				     if(ASD < -30)
+				     if(currentAngle < -30)
 				     {carScript.direksiyon =  0.15f;}
-				     if(ASD < -50)
+				     if(currentAngle < -50)
 				     {carScript.direksiyon =  0.2f;}
-				     if(ASD < -70)
+				     if(currentAngle < -70)
 				     {carScript.direksiyon =  0.25f;}
-				     if(ASD < -90)
+				     if(currentAngle < -90)
 				     {carScript.direksiyon =  0.3f;}
-				     if(ASD < -110)
+				     if(currentAngle < -110)
 				     {carScript.direksiyon =  0.35f;}
-				     if(ASD < -130)
+				     if(currentAngle < -130)
 				     {carScript.direksiyon =  0.4f;}
-				     if(ASD < -150)
+				     if(currentAngle < -150)
 				     {carScript.direksiyon =  0.45f;}
-				     if(ASD < -170)
+				     if(currentAngle < -170)
 				     {carScript.direksiyon =  0.5f;}
-				     if(ASD < -190)
+				     if(currentAngle < -190)
 				     {carScript.direksiyon =  0.55f;}
-				     if(ASD < -210)
+				     if(currentAngle < -210)
 				     {carScript.direksiyon =  0.6f;}
-				     if(ASD < -230)
+				     if(currentAngle < -230)
 				     {carScript.direksiyon =  0.65f;}
-				     if(ASD < -250)
+				     if(currentAngle < -250)
 				     {carScript.direksiyon =  0.7f;}
-				     if(ASD < -270)
+				     if(currentAngle < -270)
 				     {carScript.direksiyon =  0.75f;}
-				     if(ASD < -290)
+				     if(currentAngle < -290)
 				     {carScript.direksiyon =  0.8f;}
-				     if(ASD < -310)
+				     if(currentAngle < -310)
 					 {carScript.direksiyon =  0.85f;}
-				     if(ASD < -330)
+				     if(currentAngle < -330)
 				     {carScript.direksiyon =  0.9f;}
-				     if(ASD < -350)
+				     if(currentAngle < -350)
 				     {carScript.direksiyon =  0.95f;}
-				     if(ASD < -370)
+				     if(currentAngle < -370)
 				     {carScript.direksiyon =  1;}
 
 				// Snaps to exactly zero instead of stepping past it, which would make the wheel
