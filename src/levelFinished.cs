@@ -31,7 +31,7 @@ public class levelFinished : MonoBehaviour
     /// with the other three.
     /// </summary>
     public GUIStyle nextLevel;
-    //Yýldýzlar
+    //Yıldızlar
     public GUIStyle yildiz3;
     /// <summary>
     /// Drawn when timerStatic is above the level's lower threshold but not above its upper one.
@@ -71,7 +71,7 @@ public class levelFinished : MonoBehaviour
         // repeats every frame while they hold; since it stores a constant, repetition leaves the
         // same value. SetInt changes the in-memory value at once, and Unity writes prefs to disk
         // on quit or on PlayerPrefs.Save.
-        if (level_select.level1 == true && EndStateControl.EndGameState == true) //ArabayÄ± durdururabilmek iÃ§in deÄŸiÅŸkenlerin ikiisinide true olrasÄ± lazÄ±m. :) [Bölümlerde aynı denetim yapýlýr!]
+        if (level_select.level1 == true && EndStateControl.EndGameState == true) //Arabayı durdururabilmek için değişkenlerin ikiisinide true olrası lazım. :) [Bölümlerde aynı denetim yapılır!]
         {
             // This stop threshold must stay equal to the one in OnGUI. Otherwise a car rolling
             // slowly near 0.1 could get the unlock without the finish screen, or the reverse.
@@ -255,7 +255,7 @@ public class levelFinished : MonoBehaviour
         // including all 24 level blocks. So nothing here is drawn while EndGameState is false. The
         // blocks for levels 18 to 24 test only their own level flag, yet they still require
         // EndGameState through this enclosing check.
-        if (EndStateControl.EndGameState == true)//ArabayÄ± durdururabilmek iÃ§in deÄŸiÅŸkenlerin ikiisinide true olrasÄ± lazÄ±m. :) [Bölümlerde aynı denetim yapýlýr!]
+        if (EndStateControl.EndGameState == true)//Arabayı durdururabilmek için değişkenlerin ikiisinide true olrası lazım. :) [Bölümlerde aynı denetim yapılır!]
         {
             
             
@@ -318,7 +318,7 @@ public class levelFinished : MonoBehaviour
             // re-tests, block N+1 further down would draw its stars and a second Next button in
             // the same pass. Only one level flag is expected to be true; if several were, each
             // matching block would draw over the same rectangles.
-            if(level_select.level1 == true && EndStateControl.EndGameState == true)//ArabayÄ± durdururabilmek iÃ§in deÄŸiÅŸkenlerin ikiisinide true olrasÄ± lazÄ±m. :) [Bölümlerde aynı denetim yapýlýr!]
+            if(level_select.level1 == true && EndStateControl.EndGameState == true)//Arabayı durdururabilmek için değişkenlerin ikiisinide true olrası lazım. :) [Bölümlerde aynı denetim yapılır!]
             {   
                 if (!(engineRpm.velocity.magnitude >= 0.1f) && collision_detect.gameOverKontrol != true)
                 {
